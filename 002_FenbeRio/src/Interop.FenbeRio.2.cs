@@ -91,6 +91,12 @@ namespace FenbeRio
             }
         }
 
+        event _DEMEI_HardWareEvents_FENROVAN_EventEventHandler _DEMEI_HardWareEvents_Event.FENROVAN_Event
+        {
+            add { this.add_FENROVAN_Event(value); }
+            remove { this.remove_FENROVAN_Event(value); }
+        }
+
         public void Dispose()
         {
             GC.SuppressFinalize(this);

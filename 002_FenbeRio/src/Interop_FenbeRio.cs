@@ -14,6 +14,15 @@ namespace FenbeRio
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DEMEI_HardWare
     {
+        [DispId(1)]
+        string strVersion
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
         /// <summary>
         /// -552 is the standard DISPID_ABOUTBOX that ActiveX containers use to show the control's
         /// About dialog.
@@ -212,4 +221,25 @@ namespace FenbeRio
         [MarshalAs(UnmanagedType.BStr)] string strParam3,
         [MarshalAs(UnmanagedType.BStr)] string strParam4,
         [MarshalAs(UnmanagedType.BStr)] string strParam5);
+
+    /// <summary>
+    /// Managed view of the source interface: the runtime finds the provider through the attribute
+    /// and turns += and -= into Advise and Unadvise on the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DEMEI_HardWareEvents), typeof(_DEMEI_HardWareEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DEMEI_HardWareEvents_Event
+    {
+        event _DEMEI_HardWareEvents_FENROVAN_EventEventHandler FENROVAN_Event;
+    }
+
+    /// <summary>
+    /// Coclass interface: new FENROVAN_HardWare() creates FENROVAN_HardWareClass.
+    /// </summary>
+    [ComImport]
+    [Guid("BE1D34EC-913F-4C2B-BCD2-4E18E03898D1")]
+    [CoClass(typeof(FENROVAN_HardWareClass))]
+    public interface FENROVAN_HardWare : _DEMEI_HardWare, _DEMEI_HardWareEvents_Event
+    {
+    }
 }
