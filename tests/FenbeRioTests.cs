@@ -64,6 +64,11 @@ public class FenbeRioTests
         point.Fire(6, "", "", "", "", "");
         Assert.Single(first);
         Assert.Equal(new[] { "5", "6" }, second);
+
+        // Dispose unadvises the sinks still added; releasing the double then fails, as it is no COM object.
+        events.FENROVAN_Event += h1;
+        Assert.Throws<ArgumentException>(() => ((IDisposable)events).Dispose());
+        Assert.Empty(point.Sinks);
     }
 
     class ConnectionPointDouble : IConnectionPointContainer, IConnectionPoint

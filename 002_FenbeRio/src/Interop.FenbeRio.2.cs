@@ -99,6 +99,21 @@ namespace FenbeRio
 
         public void Dispose()
         {
+            lock (this)
+            {
+                // Sinks still added are unadvised and the connection point is released, as on the
+                // last removal.
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DEMEI_HardWareEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
