@@ -22,13 +22,13 @@ namespace FenbeRio
         /// </summary>
         public int m_dwCookie;
 
-        public void FENROVAN_Event(int a, string b, string c, string d, string e, string f)
+        public void FENROVAN_Event(int nEvent, string strParam1, string strParam2, string strParam3, string strParam4, string strParam5)
         {
             // An event can still arrive after the last handler is removed. The null check turns
             // that case into a no-op instead of a NullReferenceException.
             if (this.m_FENROVAN_EventDelegate != null)
             {
-                this.m_FENROVAN_EventDelegate(a, b, c, d, e, f);
+                this.m_FENROVAN_EventDelegate(nEvent, strParam1, strParam2, strParam3, strParam4, strParam5);
             }
         }
 
