@@ -2,7 +2,6 @@ namespace FenbeRio
 {
     using System;
     using System.Collections;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
@@ -12,9 +11,7 @@ namespace FenbeRio
         private void Init()
         {
             IConnectionPoint p = null;
-            Guid riid = new Guid(new byte[] { 
-                0x21, 0x95, 0xca, 0x85, 0x4c, 0x96, 0x16, 0x49, 0xbf, 0xae, 20, 0x5b, 120, 0x4f, 12, 8
-             });
+            Guid riid = typeof(_DEMEI_HardWareEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out p);
             this.m_ConnectionPoint = p;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -40,7 +37,7 @@ namespace FenbeRio
                 // twice.
                 _DEMEI_HardWareEvents_SinkHelper pUnkSink = new _DEMEI_HardWareEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(pUnkSink), out pdwCookie);
+                this.m_ConnectionPoint.Advise(pUnkSink, out pdwCookie);
                 // The cookie is kept with the sink because Unadvise needs it on removal.
                 pUnkSink.m_dwCookie = pdwCookie;
                 pUnkSink.m_FENROVAN_EventDelegate = value;
@@ -67,8 +64,7 @@ namespace FenbeRio
                             if ((helper.m_FENROVAN_EventDelegate != null) && helper.m_FENROVAN_EventDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                int nIndex = helper.m_dwCookie;
-                                this.m_ConnectionPoint.Unadvise(nIndex);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // count was read before RemoveAt, so count <= 1 means the list is
                                 // now empty. The connection point is released and both fields are
                                 // nulled, so the next add runs Init again.
