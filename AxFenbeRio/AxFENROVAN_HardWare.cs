@@ -75,8 +75,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenQX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.OpenQX(nType);
-            return retVal;
+            return this.ocx.OpenQX(nType);
         }
 
         public virtual int CustomerDisplay(int nPort, int nRate, int nState, string strMoney)
@@ -85,8 +84,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CustomerDisplay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.CustomerDisplay(nPort, nRate, nState, strMoney);
-            return retVal;
+            return this.ocx.CustomerDisplay(nPort, nRate, nState, strMoney);
         }
 
         public virtual int PrintTextEx(int nLeft, int nTop, int nRight, int nBottom, string strText, string strTextAlign, int nFontSize)
@@ -95,8 +93,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTextEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTextEx(nLeft, nTop, nRight, nBottom, strText, strTextAlign, nFontSize);
-            return retVal;
+            return this.ocx.PrintTextEx(nLeft, nTop, nRight, nBottom, strText, strTextAlign, nFontSize);
         }
 
         public virtual int PrintSetLeftTop(int nLeft, int nTop)
@@ -105,8 +102,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintSetLeftTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintSetLeftTop(nLeft, nTop);
-            return retVal;
+            return this.ocx.PrintSetLeftTop(nLeft, nTop);
         }
 
         /// <summary>
@@ -144,8 +140,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BeginTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.BeginTop();
-            return retVal;
+            return this.ocx.BeginTop();
         }
 
         public virtual int EndTop()
@@ -154,8 +149,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EndTop();
-            return retVal;
+            return this.ocx.EndTop();
         }
 
         public virtual string GetMAC()
@@ -176,8 +170,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintSetZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintSetZoom(dZoom);
-            return retVal;
+            return this.ocx.PrintSetZoom(dZoom);
         }
 
         public virtual int EnableOrigin(string strOrigin)
@@ -186,8 +179,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableOrigin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EnableOrigin(strOrigin);
-            return retVal;
+            return this.ocx.EnableOrigin(strOrigin);
         }
 
         /// <summary>
@@ -249,8 +241,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintPage(nWidth, nHeight, nType, strCopyRight);
-            return retVal;
+            return this.ocx.PrintPage(nWidth, nHeight, nType, strCopyRight);
         }
 
         public virtual int PrintTitle(string strTitle)
@@ -259,8 +250,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTitle(strTitle);
-            return retVal;
+            return this.ocx.PrintTitle(strTitle);
         }
 
         public virtual int PrintTop(string strTop)
@@ -269,8 +259,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTop(strTop);
-            return retVal;
+            return this.ocx.PrintTop(strTop);
         }
 
         public virtual int PrintTopLeft(string strTopLeft)
@@ -279,8 +268,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTopLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTopLeft(strTopLeft);
-            return retVal;
+            return this.ocx.PrintTopLeft(strTopLeft);
         }
 
         /// <summary>
@@ -292,8 +280,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTopMid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTopMid(nPos, strTopMid);
-            return retVal;
+            return this.ocx.PrintTopMid(nPos, strTopMid);
         }
 
         public virtual int PrintTopRight(string strTopRight)
@@ -302,8 +289,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTopRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTopRight(strTopRight);
-            return retVal;
+            return this.ocx.PrintTopRight(strTopRight);
         }
 
         /// <summary>
@@ -316,8 +302,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTableWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTableWidth(arrWidth);
-            return retVal;
+            return this.ocx.PrintTableWidth(arrWidth);
         }
 
         public virtual int PrintTableTitle(string arrTableTitle)
@@ -326,8 +311,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTableTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTableTitle(arrTableTitle);
-            return retVal;
+            return this.ocx.PrintTableTitle(arrTableTitle);
         }
 
         public virtual int PrintTableRow(string arrTableRow)
@@ -336,8 +320,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTableRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTableRow(arrTableRow);
-            return retVal;
+            return this.ocx.PrintTableRow(arrTableRow);
         }
 
         public virtual int PrintTableTotal(string arrTableTotal)
@@ -346,8 +329,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTableTotal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTableTotal(arrTableTotal);
-            return retVal;
+            return this.ocx.PrintTableTotal(arrTableTotal);
         }
 
         public virtual int PrintBottom(string strBottom)
@@ -356,8 +338,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintBottom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintBottom(strBottom);
-            return retVal;
+            return this.ocx.PrintBottom(strBottom);
         }
 
         public virtual int PrintBottomLeft(string strBottomLeft)
@@ -366,8 +347,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintBottomLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintBottomLeft(strBottomLeft);
-            return retVal;
+            return this.ocx.PrintBottomLeft(strBottomLeft);
         }
 
         public virtual int PrintBottomMid(int nPos, string strBottomMid)
@@ -376,8 +356,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintBottomMid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintBottomMid(nPos, strBottomMid);
-            return retVal;
+            return this.ocx.PrintBottomMid(nPos, strBottomMid);
         }
 
         public virtual int PrintBottomRight(string strBottomRight)
@@ -386,8 +365,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintBottomRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintBottomRight(strBottomRight);
-            return retVal;
+            return this.ocx.PrintBottomRight(strBottomRight);
         }
 
         /// <summary>
@@ -399,8 +377,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Print", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Print(nPrev);
-            return retVal;
+            return this.ocx.Print(nPrev);
         }
 
         public virtual int PrintTableFormat(string arrTableFormat)
@@ -409,8 +386,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintTableFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintTableFormat(arrTableFormat);
-            return retVal;
+            return this.ocx.PrintTableFormat(arrTableFormat);
         }
 
         public virtual int PrintText(int nX, int nY, string strText)
@@ -419,8 +395,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintText(nX, nY, strText);
-            return retVal;
+            return this.ocx.PrintText(nX, nY, strText);
         }
 
         public virtual int PrintLine(int nLeft, int nTop, int nRight, int nBottom)
@@ -429,8 +404,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintLine(nLeft, nTop, nRight, nBottom);
-            return retVal;
+            return this.ocx.PrintLine(nLeft, nTop, nRight, nBottom);
         }
 
         public virtual string GetSN()
@@ -461,8 +435,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("M1_WriteData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.M1_WriteData(strNo, strCZZH, strCZQK, strTCZH, strTCQK, strJFZH, strXFQK);
-            return retVal;
+            return this.ocx.M1_WriteData(strNo, strCZZH, strCZQK, strTCZH, strTCQK, strJFZH, strXFQK);
         }
 
         public virtual int PrintPic(int nLeft, int nTop, int nRight, int nBottom, string strPathName)
@@ -471,8 +444,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintPic(nLeft, nTop, nRight, nBottom, strPathName);
-            return retVal;
+            return this.ocx.PrintPic(nLeft, nTop, nRight, nBottom, strPathName);
         }
 
         /// <summary>
@@ -493,8 +465,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PhoneInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PhoneInit();
-            return retVal;
+            return this.ocx.PhoneInit();
         }
 
         /// <summary>
@@ -506,8 +477,7 @@ namespace AxFenbeRio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("M1_SetPW", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.M1_SetPW(strPW);
-            return retVal;
+            return this.ocx.M1_SetPW(strPW);
         }
 
         /// <summary>
