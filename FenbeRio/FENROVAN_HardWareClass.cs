@@ -84,13 +84,13 @@ namespace FenbeRio
         public virtual extern int PrintTableRow([In, MarshalAs(UnmanagedType.BStr)] string arrTableRow);
         [DispId(15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintTableTotal([In, MarshalAs(UnmanagedType.BStr)] string arrTableTotal);
-        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintBottom([MarshalAs(UnmanagedType.BStr), In] string strBottom);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(17)]
         public virtual extern int PrintBottomLeft([MarshalAs(UnmanagedType.BStr), In] string strBottomLeft);
-        [DispId(0x12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintBottomMid(int nPos, [In, MarshalAs(UnmanagedType.BStr)] string strBottomMid);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x13)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(19)]
         public virtual extern int PrintBottomRight([MarshalAs(UnmanagedType.BStr), In] string strBottomRight);
         /// <summary>
         /// nPrev is passed straight to the control. Any preview or direct-print choice it controls
@@ -98,13 +98,13 @@ namespace FenbeRio
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(20)]
         public virtual extern int Print(int nPrev);
-        [DispId(0x15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(21), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintTableFormat([MarshalAs(UnmanagedType.BStr), In] string arrTableFormat);
-        [DispId(0x16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(22), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintText(int nX, int nY, [MarshalAs(UnmanagedType.BStr), In] string strText);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x17)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(23)]
         public virtual extern int PrintLine(int nLeft, int nTop, int nRight, int nBottom);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1b)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(27)]
         public virtual extern int PrintPic(int nLeft, int nTop, int nRight, int nBottom, [MarshalAs(UnmanagedType.BStr), In] string strPathName);
         /// <summary>
         /// dZoom goes out as a double, so fractional scale factors reach the control without
@@ -113,43 +113,43 @@ namespace FenbeRio
         [DispId(40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintSetZoom(double dZoom);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x1c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(28), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern string PhoneCall([MarshalAs(UnmanagedType.BStr), In] string strTel);
-        [DispId(0x1d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(29), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PhoneInit();
         [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int M1_SetPW([MarshalAs(UnmanagedType.BStr), In] string strPW);
-        [DispId(0x1f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(31), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int OpenQX(int nType);
         /// <summary>
         /// Port, rate and state are plain ints with no checks. The amount goes as a string, so its
         /// formatting is left to the caller.
         /// </summary>
-        [DispId(0x20), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(32), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int CustomerDisplay(int nPort, int nRate, int nState, [In, MarshalAs(UnmanagedType.BStr)] string strMoney);
-        [DispId(0x21), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintTextEx(int nLeft, int nTop, int nRight, int nBottom, [MarshalAs(UnmanagedType.BStr), In] string strText, [In, MarshalAs(UnmanagedType.BStr)] string strTextAlign, int nFontSize);
-        [DispId(0x22), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(34), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int PrintSetLeftTop(int nLeft, int nTop);
-        [DispId(0x23), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(35), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string M1_ReadData(int nType);
         /// <summary>
         /// The card job returns a string rather than an int status, so success has to be read from
         /// the returned text.
         /// </summary>
-        [DispId(0x24), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string PrintCard(int nType, int nPort, int nRate, int nImgX, int nImgY, [MarshalAs(UnmanagedType.BStr), In] string strImg, int nTextX, int nTextY, [In, MarshalAs(UnmanagedType.BStr)] string strText);
         /// <summary>
         /// BeginTop and EndTop are separate calls and are expected to be used as a pair around the
         /// content between them.
         /// </summary>
-        [DispId(0x25), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(37), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int BeginTop();
-        [DispId(0x26), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(38), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int EndTop();
-        [DispId(0x27), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(39), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetMAC();
         [DispId(1)]
